@@ -1,0 +1,12 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace PRIVIRIO
+{
+    public class TitleBar : Grid
+    {
+        public TitleBar()
+        {
+        }
+    }
+}
