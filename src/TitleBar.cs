@@ -7,6 +7,9 @@ namespace PRIVIRIO
     {
         public TitleBar()
         {
+            Height = 30;
+            VerticalAlignment = VerticalAlignment.Top;
+            Background = SystemColors.ActiveCaptionBrush;
         }
     }
 }

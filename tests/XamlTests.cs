@@ -32,5 +32,11 @@ namespace PRIVIRIO.Tests
         {
             Assert.Equal("ExitButton_Click", (string)Named("button").Attribute("Click"));
         }
+
+        [Fact]
+        public void TitleBarPressGoesToTitleBar_MouseLeftButtonDown()
+        {
+            Assert.Equal("TitleBar_MouseLeftButtonDown", (string)Named("titleBar").Attribute("MouseLeftButtonDown"));
+        }
     }
 }
