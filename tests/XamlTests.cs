@@ -30,7 +30,7 @@ namespace PRIVIRIO.Tests
         [Fact]
         public void ExitButtonClickGoesToExitButton_Click()
         {
-            Assert.Equal("ExitButton_Click", (string)Named("button").Attribute("Click"));
+            Assert.Equal("ExitButton_Click", (string)Named("exitButton").Attribute("Click"));
         }
 
         [Fact]
